@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
+using jalneLin.Filing.ServiceLayer.SQL.Tables;
+using jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables;
+using jalneLin.Filing.CommonLayer.Core.Utility;
+
+namespace jalneLin.Filing.BusinessLayer.SQL.Tables
+{
+		/// <summary>
+		/// Passes every call straight to the service-layer manager of the same name. A new service
+		/// instance is made for each call, so this class holds no state between calls and checks no
+		/// arguments itself.
+		/// </summary>
+		public class IntTpgXRecordManager
+		{
+			
+			/// <summary>
+			/// pageSize and pageNumber go through unchanged. Their valid range, and whether
+			/// numbering starts at zero or one, are decided by the service layer.
+			/// </summary>
+			public IEnumerable<jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables.IntTpgXRecord> GetPage(int pageSize, int pageNumber)
+			{
+				return new jalneLin.Filing.ServiceLayer.SQL.Tables.IntTpgXRecordManager().GetPage(pageSize, pageNumber);
+			}
+	
+			/// <summary>
+			/// The count is a long rather than an int, so keep it as a long when working out page
+			/// counts from it.
+			/// </summary>
+			public long GetSize()
+			=> new jalneLin.Filing.ServiceLayer.SQL.Tables.IntTpgXRecordManager().GetSize();
+			
+			public IEnumerable<jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables.IntTpgXRecord> Search(jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables.IntTpgXRecord filter)
+			{
+				return new jalneLin.Filing.ServiceLayer.SQL.Tables.IntTpgXRecordManager().Search(filter);
+			}
+
+		 	public jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables.IntTpgXRecord Get(int intTpgXRecordID)
+			{
+				return new jalneLin.Filing.ServiceLayer.SQL.Tables.IntTpgXRecordManager().Get(intTpgXRecordID);
+			}
+			
+			public jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables.IntTpgXRecord Add(jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables.IntTpgXRecord obj)
+			{
+				return new jalneLin.Filing.ServiceLayer.SQL.Tables.IntTpgXRecordManager().Add(obj);
+			}
+			 
+			/// <summary>
+			/// The whole list goes to the service layer in one call. The int it returns comes from
+			/// there, unlike the single Add, which returns a record.
+			/// </summary>
+			public int Add(List<jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables.IntTpgXRecord> list)
+			{
+				return new jalneLin.Filing.ServiceLayer.SQL.Tables.IntTpgXRecordManager().Add(list);
+			}
+							
+			/// <summary>
+			/// Changes a single field through a ChangeRequest. Use Update to apply a batch of
+			/// changes to the same record.
+			/// </summary>
+			public void UpdateField(int intTpgXRecordID, ChangeRequest change)
+			{
+				new jalneLin.Filing.ServiceLayer.SQL.Tables.IntTpgXRecordManager().UpdateField(intTpgXRecordID, change);
+			}
+			
+			public void Update(int intTpgXRecordID, BatchUpdateModel<jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables.IntTpgXRecord> update)
+			{
+				new jalneLin.Filing.ServiceLayer.SQL.Tables.IntTpgXRecordManager().Update(intTpgXRecordID, update);
+			}
+			
+			public void Delete(int intTpgXRecordID)
+			{
+				new jalneLin.Filing.ServiceLayer.SQL.Tables.IntTpgXRecordManager().Delete(intTpgXRecordID);
+			}
+	}
+}

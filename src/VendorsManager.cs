@@ -1,0 +1,64 @@
+using jalneLin.Filing.CommonLayer.Data;
+using jalneLin.Filing.CommonLayer.Core.Utility;
+using System.Collections.Generic;
+using jalneLin.Filing.CommonLayer.Core.Extension;
+using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
+using Sp = jalneLin.Filing.ServiceLayer.SQL.Tables;
+
+namespace jalneLin.Filing.BusinessLayer.SQL.Tables
+{
+    /// <summary>
+    /// Holds no state; every call creates a new data-access manager and forwards its arguments as
+    /// given.
+    /// </summary>
+    public class VendorsManager
+    {
+        public IEnumerable<Vendors> GetPage(int pageSize, int pageNumber)
+        {
+            return new Sp.VendorsManager().GetPage(pageSize, pageNumber);
+        }
+
+        public long GetSize()
+        {
+            return new Sp.VendorsManager().GetSize();
+        }
+
+        public IEnumerable<Vendors> Search(CommonLayer.Data.Filter.SQL.Tables.Vendors filter)
+        {
+            return new Sp.VendorsManager().Search(filter);
+        }
+
+        /// <summary>
+        /// Vendors are looked up by a single int id, the same key the update and delete calls take.
+        /// </summary>
+        public Vendors Get(int vendorsID)
+        {
+            return new Sp.VendorsManager().Get(vendorsID);
+        }
+
+        public Vendors Add(Vendors obj)
+        {
+            return new Sp.VendorsManager().Add(obj);
+        }
+
+        public int Add(List<Vendors> list)
+        {
+            return new Sp.VendorsManager().Add(list);
+        }
+
+        public void UpdateField(int vendorsID, ChangeRequest change)
+        {
+            new Sp.VendorsManager().UpdateField(vendorsID, change);
+        }
+
+        public void Update(int vendorsID, BatchUpdateModel<Vendors> update)
+        {
+            new Sp.VendorsManager().Update(vendorsID, update);
+        }
+
+        public void Delete(int vendorsID)
+        {
+            new Sp.VendorsManager().Delete(vendorsID);
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using jalneLin.Filing.CommonLayer.Data;
+using jalneLin.Filing.CommonLayer.Core.Utility;
+using System.Collections.Generic;
+using jalneLin.Filing.CommonLayer.Core.Extension;
+using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
+using Sp = jalneLin.Filing.ServiceLayer.SQL.Tables;
+
+namespace jalneLin.Filing.BusinessLayer.SQL.Tables
+{
+    /// <summary>
+    /// Version here is the record type from the tables model namespace, not System.Version, since
+    /// System is not imported.
+    /// </summary>
+    public class VersionManager
+    {
+        public IEnumerable<Version> GetPage(int pageSize, int pageNumber)
+        {
+            return new Sp.VersionManager().GetPage(pageSize, pageNumber);
+        }
+
+        public long GetSize()
+        {
+            return new Sp.VersionManager().GetSize();
+        }
+
+        public IEnumerable<Version> Search(CommonLayer.Data.Filter.SQL.Tables.Version filter)
+        {
+            return new Sp.VersionManager().Search(filter);
+        }
+
+        /// <summary>
+        /// Fetched by one int id, which UpdateField, Update and Delete also use as their key.
+        /// </summary>
+        public Version Get(int versionID)
+        {
+            return new Sp.VersionManager().Get(versionID);
+        }
+
+        public Version Add(Version obj)
+        {
+            return new Sp.VersionManager().Add(obj);
+        }
+
+        public int Add(List<Version> list)
+        {
+            return new Sp.VersionManager().Add(list);
+        }
+
+        public void UpdateField(int versionID, ChangeRequest change)
+        {
+            new Sp.VersionManager().UpdateField(versionID, change);
+        }
+
+        public void Update(int versionID, BatchUpdateModel<Version> update)
+        {
+            new Sp.VersionManager().Update(versionID, update);
+        }
+
+        public void Delete(int versionID)
+        {
+            new Sp.VersionManager().Delete(versionID);
+        }
+    }
+}
