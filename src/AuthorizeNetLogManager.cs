@@ -1,9 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using jalneLin.Filing.CommonLayer.Core.Singletons;
-using jalneLin.Filing.CommonLayer.Core.Extensions;
-using jalneLin.Filing.CommonLayer.Core.Common;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
 using jalneLin.Filing.ServiceLayer.SQL.Tables;

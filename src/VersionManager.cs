@@ -1,15 +1,15 @@
 using jalneLin.Filing.CommonLayer.Data;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using System.Collections.Generic;
-using jalneLin.Filing.CommonLayer.Core.Extension;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
 using Sp = jalneLin.Filing.ServiceLayer.SQL.Tables;
+using Version = jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables.Version;
 
 namespace jalneLin.Filing.BusinessLayer.SQL.Tables
 {
     /// <summary>
-    /// Version here is the record type from the tables model namespace, not System.Version, since
-    /// System is not imported.
+    /// Version here is the record type from the tables model namespace, not System.Version, which
+    /// the implicit usings import: the alias above picks the record type.
     /// </summary>
     public class VersionManager
     {

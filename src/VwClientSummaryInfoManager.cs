@@ -1,7 +1,6 @@
 using jalneLin.Filing.CommonLayer.Data;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using System.Collections.Generic;
-using jalneLin.Filing.CommonLayer.Core.Extension;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
 using Sp = jalneLin.Filing.ServiceLayer.SQL.Tables;
 
