@@ -6,7 +6,7 @@ using jalneLin.Filing.CommonLayer.Core.Utility;
 using jalneLin.Filing.CommonLayer.Data.Context;
 
 /// <summary>
-/// The table code behind every service-layer table manager. The table is named after the model T
+/// The table code behind every service-layer table manager and the schema store. The table is named after the model T
 /// and holds one column a model property; the manager names the key columns in the order its Get
 /// takes them. The table is made on first use. Table and column names come only from the model;
 /// every value goes as a parameter.
@@ -17,7 +17,7 @@ public class TableManager<T, TFilter> where T : new()
 	private readonly PropertyInfo[] columns = typeof(T).GetProperties();
 	private readonly PropertyInfo[] keys;
 
-	protected TableManager(params string[] keyColumns)
+	public TableManager(params string[] keyColumns)
 	{
 		keys = keyColumns.Select(typeof(T).GetProperty).ToArray();
 	}
@@ -122,7 +122,7 @@ public class TableManager<T, TFilter> where T : new()
 	/// key, and returns how many rows changed. An unknown field name throws ArgumentException before
 	/// anything is changed.
 	/// </summary>
-	protected int Set(object[] key, IEnumerable<ChangeRequest> changes)
+	internal int Set(object[] key, IEnumerable<ChangeRequest> changes)
 	{
 		var values = new List<object>();
 		string assignments = string.Join(", ", changes.Select(change =>
