@@ -6,19 +6,20 @@ using jalneLin.Filing.CommonLayer.Data.Context;
 namespace jalneLin.Filing.Tests;
 
 /// <summary>
-/// Points the connection setting at a database file of the test's own, removed afterwards.
+/// Gives each test a folder of its own, removed afterwards, and points the connection setting at a
+/// database file in it.
 /// </summary>
 public abstract class DatabaseTest : IDisposable
 {
-	private readonly string path = Path.Combine(Path.GetTempPath(), $"filing-test-{Guid.NewGuid():N}.db");
+	protected readonly string Folder = Directory.CreateTempSubdirectory("filing-test-").FullName;
 
 	protected DatabaseTest()
 	{
-		SqlContext.ConnectionString = $"Data Source={path};Pooling=False";
+		SqlContext.ConnectionString = $"Data Source={Path.Combine(Folder, "filing.db")};Pooling=False";
 	}
 
 	public void Dispose()
 	{
-		File.Delete(path);
+		Directory.Delete(Folder, true);
 	}
 }
