@@ -6,10 +6,10 @@ using jalneLin.Filing.CommonLayer.Core.Utility;
 using jalneLin.Filing.CommonLayer.Data.Context;
 
 /// <summary>
-/// The table code behind every service-layer table manager and the schema store. The table is named after the model T
-/// and holds one column a model property; the manager names the key columns in the order its Get
-/// takes them. The table is made on first use. Table and column names come only from the model;
-/// every value goes as a parameter.
+/// The table code behind every service-layer table manager and the schema store. The table is
+/// named after the model T and holds one column a model property; the manager names the key columns
+/// in the order its Get takes them. The table is made on first use. Table and column names come
+/// only from the model; every value goes as a parameter.
 /// </summary>
 public class TableManager<T, TFilter> where T : new()
 {
