@@ -16,10 +16,15 @@ public class TableManager<T, TFilter> where T : new()
 	private readonly string table = typeof(T).Name;
 	private readonly PropertyInfo[] columns = typeof(T).GetProperties();
 	private readonly PropertyInfo[] keys;
+	private readonly string create;
 
 	public TableManager(params string[] keyColumns)
 	{
 		keys = keyColumns.Select(typeof(T).GetProperty).ToArray();
+		string definitions = string.Join(", ", columns.Select(column => $"\"{column.Name}\" {(column.PropertyType == typeof(string) ? "TEXT" : "INTEGER")}"));
+		if (keys.Length > 0)
+			definitions += $", PRIMARY KEY ({Names(keys)})";
+		create = $"CREATE TABLE IF NOT EXISTS \"{table}\" ({definitions})";
 	}
 
 	/// <summary>
@@ -168,10 +173,7 @@ public class TableManager<T, TFilter> where T : new()
 	private SqliteConnection Open()
 	{
 		var db = SqlContext.Open();
-		string definitions = string.Join(", ", columns.Select(column => $"\"{column.Name}\" {(column.PropertyType == typeof(string) ? "TEXT" : "INTEGER")}"));
-		if (keys.Length > 0)
-			definitions += $", PRIMARY KEY ({Names(keys)})";
-		Command(db, $"CREATE TABLE IF NOT EXISTS \"{table}\" ({definitions})", []).ExecuteNonQuery();
+		Command(db, create, []).ExecuteNonQuery();
 
 		return db;
 	}
@@ -184,7 +186,7 @@ public class TableManager<T, TFilter> where T : new()
 		{
 			var row = new T();
 			for (int i = 0; i < columns.Length; i++)
-				columns[i].SetValue(row, reader.IsDBNull(i) ? null : Convert.ChangeType(reader.GetValue(i), columns[i].PropertyType));
+				columns[i].SetValue(row, ValueOf(columns[i], reader.IsDBNull(i) ? null : reader.GetValue(i)));
 			rows.Add(row);
 		}
 
