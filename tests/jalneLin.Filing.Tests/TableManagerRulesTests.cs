@@ -90,7 +90,7 @@ public class TableManagerRulesTests : DatabaseTest
 	}
 
 	[Fact]
-	public void AnUnknownFieldThrowsAndChangesNothingWhileKnownNamesMatchInAnyCase()
+	public void AnUnknownFieldThrowsAnEmptyBatchChangesNothingAndKnownNamesMatchInAnyCase()
 	{
 		var offices = new OfficeManager();
 		offices.Add(new Office { OfficeID = 1, UserDefOfficeID = "A" });
@@ -98,6 +98,9 @@ public class TableManagerRulesTests : DatabaseTest
 
 		Assert.Throws<ArgumentException>(() => offices.UpdateField(1, "A", new ChangeRequest { FieldName = "Street", Value = "Main" }));
 		Assert.Throws<ArgumentException>(() => offices.Update(1, "A", update));
+		Assert.NotNull(offices.Get(1, "A"));
+
+		offices.Update(1, "A", new BatchUpdateModel<Office>());
 		Assert.NotNull(offices.Get(1, "A"));
 
 		offices.UpdateField(1, "A", new ChangeRequest { FieldName = "userdefofficeid", Value = "C" });

@@ -125,7 +125,7 @@ public class TableManager<T, TFilter> where T : new()
 	/// <summary>
 	/// Sets the named fields, matched to the model's properties in any case, on the row with that
 	/// key, and returns how many rows changed. An unknown field name throws ArgumentException before
-	/// anything is changed.
+	/// anything is changed; no changes change nothing.
 	/// </summary>
 	internal int Set(object[] key, IEnumerable<ChangeRequest> changes)
 	{
@@ -135,6 +135,8 @@ public class TableManager<T, TFilter> where T : new()
 			var column = Column(change.FieldName);
 			return $"\"{column.Name}\" = {Parameter(values, ValueOf(column, change.Value))}";
 		}));
+		if (assignments.Length == 0)
+			return 0;
 		using var db = Open();
 
 		return Command(db, $"UPDATE \"{table}\" SET {assignments}" + Where(keys.Zip(key), values), values).ExecuteNonQuery();
