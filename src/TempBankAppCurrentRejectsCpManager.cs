@@ -17,20 +17,16 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             ServiceTables.TempBankAppCurrentRejectsCpManager service = new ServiceTables.TempBankAppCurrentRejectsCpManager();
             // Page size and number go through unchanged; this layer does no range check, so zero
             // or negative values reach the service layer as given.
-            System.Collections.Generic.IEnumerable<ModelTables.TempBankAppCurrentRejectsCp> response = service.GetPage(pageSize, pageNumber);
-
             // The sequence is handed back as the service returned it; no copy or materialization
             // happens here.
-            return response;
+            return service.GetPage(pageSize, pageNumber);
         }
         /// Gets the size.
         public long GetSize()
         {
             ServiceTables.TempBankAppCurrentRejectsCpManager service = new ServiceTables.TempBankAppCurrentRejectsCpManager();
             // The count comes back as a long and is passed through without narrowing to int.
-            long response = service.GetSize();
-
-            return response;
+            return service.GetSize();
         }
 
         /// Filters the specified TempBankAppCurrentRejectsCp.
@@ -39,9 +35,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             ServiceTables.TempBankAppCurrentRejectsCpManager service = new ServiceTables.TempBankAppCurrentRejectsCpManager();
             // The filter object is forwarded as is, including a null filter; any handling of empty
             // criteria is left to the service layer.
-            System.Collections.Generic.IEnumerable<ModelTables.TempBankAppCurrentRejectsCp> response = service.Search(filter);
-
-            return response;
+            return service.Search(filter);
         }
 
         /// Gets the specified TempBankAppCurrentRejectsCp for the key.
@@ -50,9 +44,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             ServiceTables.TempBankAppCurrentRejectsCpManager service = new ServiceTables.TempBankAppCurrentRejectsCpManager();
             // The row is found by its single integer key alone; whatever the service returns for a
             // missing key is returned unchanged.
-            ModelTables.TempBankAppCurrentRejectsCp response = service.Get(tempBankAppCurrentRejectsCPID);
-
-            return response;
+            return service.Get(tempBankAppCurrentRejectsCPID);
         }
 
         /// Adds the specified TempBankAppCurrentRejectsCp.
@@ -61,9 +53,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             ServiceTables.TempBankAppCurrentRejectsCpManager service = new ServiceTables.TempBankAppCurrentRejectsCpManager();
             // The caller should use the returned object, since it is the service layer's result of
             // the insert.
-            ModelTables.TempBankAppCurrentRejectsCp response = service.Add(obj);
-
-            return response;
+            return service.Add(obj);
         }
         
         /// Adds the specified TempBankAppCurrentRejectsCp.
@@ -71,9 +61,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempBankAppCurrentRejectsCpManager service = new ServiceTables.TempBankAppCurrentRejectsCpManager();
             // The list overload returns only an int from the service layer, not the added rows.
-            int response = service.Add(list);
-
-            return response;
+            return service.Add(list);
         }
 
         /// Updates the specified fields on the specified TempBankAppCurrentRejectsCp.

@@ -15,18 +15,14 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             // Each call builds its own service-layer manager; no instance is shared or cached.
             ServiceTables.TempFundingStatusManager service = new ServiceTables.TempFundingStatusManager();
             // Paging values pass through unchecked.
-            System.Collections.Generic.IEnumerable<ModelTables.TempFundingStatus> response = service.GetPage(pageSize, pageNumber);
-
-            return response;
+            return service.GetPage(pageSize, pageNumber);
         }
         /// Gets the size.
         public long GetSize()
         {
             ServiceTables.TempFundingStatusManager service = new ServiceTables.TempFundingStatusManager();
             // The count is returned as a long without narrowing.
-            long response = service.GetSize();
-
-            return response;
+            return service.GetSize();
         }
 
         /// Filters the specified TempFundingStatus.
@@ -34,9 +30,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempFundingStatusManager service = new ServiceTables.TempFundingStatusManager();
             // The filter, null or not, is forwarded unchanged to the service layer.
-            System.Collections.Generic.IEnumerable<ModelTables.TempFundingStatus> response = service.Search(filter);
-
-            return response;
+            return service.Search(filter);
         }
 
         /// Gets the specified TempFundingStatus for the key.
@@ -45,9 +39,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             ServiceTables.TempFundingStatusManager service = new ServiceTables.TempFundingStatusManager();
             // This table's key has three parts, and they must be passed in this order: row ID,
             // office ID, return ID.
-            ModelTables.TempFundingStatus response = service.Get(tempFundingStatusID, officeID, returnID);
-
-            return response;
+            return service.Get(tempFundingStatusID, officeID, returnID);
         }
 
         /// Adds the specified TempFundingStatus.
@@ -56,9 +48,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             ServiceTables.TempFundingStatusManager service = new ServiceTables.TempFundingStatusManager();
             // The returned object is the service layer's result of the insert and should be used
             // in place of the input.
-            ModelTables.TempFundingStatus response = service.Add(obj);
-
-            return response;
+            return service.Add(obj);
         }
         
         /// Adds the specified TempFundingStatus.
@@ -66,9 +56,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempFundingStatusManager service = new ServiceTables.TempFundingStatusManager();
             // The list overload yields just an int from the service layer.
-            int response = service.Add(list);
-
-            return response;
+            return service.Add(list);
         }
 
         /// Updates the specified fields on the specified TempFundingStatus.

@@ -15,18 +15,14 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             // Each call creates a fresh service-layer manager, so this class holds no state.
             ServiceTables.TempOfficeFeeFundingStatusManager service = new ServiceTables.TempOfficeFeeFundingStatusManager();
             // Page size and page number are forwarded without any range check.
-            System.Collections.Generic.IEnumerable<ModelTables.TempOfficeFeeFundingStatus> response = service.GetPage(pageSize, pageNumber);
-
-            return response;
+            return service.GetPage(pageSize, pageNumber);
         }
         /// Gets the size.
         public long GetSize()
         {
             ServiceTables.TempOfficeFeeFundingStatusManager service = new ServiceTables.TempOfficeFeeFundingStatusManager();
             // The count stays a long all the way to the caller.
-            long response = service.GetSize();
-
-            return response;
+            return service.GetSize();
         }
 
         /// Filters the specified TempOfficeFeeFundingStatus.
@@ -34,9 +30,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempOfficeFeeFundingStatusManager service = new ServiceTables.TempOfficeFeeFundingStatusManager();
             // The filter passes through untouched, and a null filter is not checked here.
-            System.Collections.Generic.IEnumerable<ModelTables.TempOfficeFeeFundingStatus> response = service.Search(filter);
-
-            return response;
+            return service.Search(filter);
         }
 
         /// Gets the specified TempOfficeFeeFundingStatus for the key.
@@ -45,9 +39,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             ServiceTables.TempOfficeFeeFundingStatusManager service = new ServiceTables.TempOfficeFeeFundingStatusManager();
             // The key has three parts in this order: row ID, office ID, return ID. The third
             // parameter is spelled returnId here, unlike the other managers.
-            ModelTables.TempOfficeFeeFundingStatus response = service.Get(tempOfficeFeeFundingStatusID, officeID, returnId);
-
-            return response;
+            return service.Get(tempOfficeFeeFundingStatusID, officeID, returnId);
         }
 
         /// Adds the specified TempOfficeFeeFundingStatus.
@@ -56,9 +48,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             ServiceTables.TempOfficeFeeFundingStatusManager service = new ServiceTables.TempOfficeFeeFundingStatusManager();
             // The service layer's returned object, not the input, reflects what the insert
             // produced.
-            ModelTables.TempOfficeFeeFundingStatus response = service.Add(obj);
-
-            return response;
+            return service.Add(obj);
         }
         
         /// Adds the specified TempOfficeFeeFundingStatus.
@@ -66,9 +56,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempOfficeFeeFundingStatusManager service = new ServiceTables.TempOfficeFeeFundingStatusManager();
             // The list overload returns the service layer's int result.
-            int response = service.Add(list);
-
-            return response;
+            return service.Add(list);
         }
 
         /// Updates the specified fields on the specified TempOfficeFeeFundingStatus.

@@ -16,18 +16,14 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             // or delete.
             ServiceTables.TempPathwardRejectDataManager service = new ServiceTables.TempPathwardRejectDataManager();
             // Paging values are forwarded unchanged.
-            System.Collections.Generic.IEnumerable<ModelTables.TempPathwardRejectData> response = service.GetPage(pageSize, pageNumber);
-
-            return response;
+            return service.GetPage(pageSize, pageNumber);
         }
         /// Gets the size.
         public long GetSize()
         {
             ServiceTables.TempPathwardRejectDataManager service = new ServiceTables.TempPathwardRejectDataManager();
             // The count is returned as a long.
-            long response = service.GetSize();
-
-            return response;
+            return service.GetSize();
         }
 
         /// Filters the specified TempPathwardRejectData.
@@ -35,9 +31,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempPathwardRejectDataManager service = new ServiceTables.TempPathwardRejectDataManager();
             // The filter is handed to the service layer without checks.
-            System.Collections.Generic.IEnumerable<ModelTables.TempPathwardRejectData> response = service.Search(filter);
-
-            return response;
+            return service.Search(filter);
         }
 
         /// Gets the TempPathwardRejectData.
@@ -45,9 +39,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempPathwardRejectDataManager service = new ServiceTables.TempPathwardRejectDataManager();
             // Get takes no key, so which row comes back depends wholly on the service layer.
-            ModelTables.TempPathwardRejectData response = service.Get();
-
-            return response;
+            return service.Get();
         }
 
         /// Adds the specified TempPathwardRejectData.
@@ -55,9 +47,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempPathwardRejectDataManager service = new ServiceTables.TempPathwardRejectDataManager();
             // Use the returned object from the service layer after an insert.
-            ModelTables.TempPathwardRejectData response = service.Add(obj);
-
-            return response;
+            return service.Add(obj);
         }
         
         /// Adds the specified TempPathwardRejectData.
@@ -65,9 +55,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempPathwardRejectDataManager service = new ServiceTables.TempPathwardRejectDataManager();
             // The list overload returns only an int.
-            int response = service.Add(list);
-
-            return response;
+            return service.Add(list);
         }
     }
 }

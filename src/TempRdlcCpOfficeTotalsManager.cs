@@ -15,18 +15,14 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             // A new service-layer manager is built per call; nothing is kept between calls.
             ServiceTables.TempRdlcCpOfficeTotalsManager service = new ServiceTables.TempRdlcCpOfficeTotalsManager();
             // Page values pass through with no range check.
-            System.Collections.Generic.IEnumerable<ModelTables.TempRdlcCpOfficeTotals> response = service.GetPage(pageSize, pageNumber);
-
-            return response;
+            return service.GetPage(pageSize, pageNumber);
         }
         /// Gets the size.
         public long GetSize()
         {
             ServiceTables.TempRdlcCpOfficeTotalsManager service = new ServiceTables.TempRdlcCpOfficeTotalsManager();
             // The count stays a long.
-            long response = service.GetSize();
-
-            return response;
+            return service.GetSize();
         }
 
         /// Filters the specified TempRdlcCpOfficeTotals.
@@ -34,9 +30,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcCpOfficeTotalsManager service = new ServiceTables.TempRdlcCpOfficeTotalsManager();
             // The filter goes to the service layer as is, null included.
-            System.Collections.Generic.IEnumerable<ModelTables.TempRdlcCpOfficeTotals> response = service.Search(filter);
-
-            return response;
+            return service.Search(filter);
         }
 
         /// Gets the specified TempRdlcCpOfficeTotals for the key.
@@ -45,9 +39,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             ServiceTables.TempRdlcCpOfficeTotalsManager service = new ServiceTables.TempRdlcCpOfficeTotalsManager();
             // The key has three parts in this order: row ID, office ID, service bureau ID. The
             // last is an office-level grouping, not a return.
-            ModelTables.TempRdlcCpOfficeTotals response = service.Get(tempRdlcCpOfficeTotalsID, officeID, serviceBureauiD);
-
-            return response;
+            return service.Get(tempRdlcCpOfficeTotalsID, officeID, serviceBureauiD);
         }
 
         /// Adds the specified TempRdlcCpOfficeTotals.
@@ -55,9 +47,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcCpOfficeTotalsManager service = new ServiceTables.TempRdlcCpOfficeTotalsManager();
             // The returned object reflects the insert as the service layer completed it.
-            ModelTables.TempRdlcCpOfficeTotals response = service.Add(obj);
-
-            return response;
+            return service.Add(obj);
         }
         
         /// Adds the specified TempRdlcCpOfficeTotals.
@@ -65,9 +55,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcCpOfficeTotalsManager service = new ServiceTables.TempRdlcCpOfficeTotalsManager();
             // The list overload yields an int from the service layer.
-            int response = service.Add(list);
-
-            return response;
+            return service.Add(list);
         }
 
         /// Updates the specified fields on the specified TempRdlcCpOfficeTotals.

@@ -15,18 +15,14 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             // Each call creates its own service-layer manager, so the class keeps no state.
             ServiceTables.TempRdlcCpTaxSeasonStatisticsManager service = new ServiceTables.TempRdlcCpTaxSeasonStatisticsManager();
             // Page size and number are forwarded unchecked.
-            System.Collections.Generic.IEnumerable<ModelTables.TempRdlcCpTaxSeasonStatistics> response = service.GetPage(pageSize, pageNumber);
-
-            return response;
+            return service.GetPage(pageSize, pageNumber);
         }
         /// Gets the size.
         public long GetSize()
         {
             ServiceTables.TempRdlcCpTaxSeasonStatisticsManager service = new ServiceTables.TempRdlcCpTaxSeasonStatisticsManager();
             // The row count is returned as a long without narrowing.
-            long response = service.GetSize();
-
-            return response;
+            return service.GetSize();
         }
 
         /// Filters the specified TempRdlcCpTaxSeasonStatistics.
@@ -35,9 +31,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             ServiceTables.TempRdlcCpTaxSeasonStatisticsManager service = new ServiceTables.TempRdlcCpTaxSeasonStatisticsManager();
             // The filter is passed through, with any handling of null or empty criteria left to
             // the service layer.
-            System.Collections.Generic.IEnumerable<ModelTables.TempRdlcCpTaxSeasonStatistics> response = service.Search(filter);
-
-            return response;
+            return service.Search(filter);
         }
 
         /// Gets the specified TempRdlcCpTaxSeasonStatistics for the key.
@@ -45,9 +39,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcCpTaxSeasonStatisticsManager service = new ServiceTables.TempRdlcCpTaxSeasonStatisticsManager();
             // The key has two parts in this order: row ID, then office ID.
-            ModelTables.TempRdlcCpTaxSeasonStatistics response = service.Get(tempRdlcCpTaxSeasonStatisticsID, officeID);
-
-            return response;
+            return service.Get(tempRdlcCpTaxSeasonStatisticsID, officeID);
         }
 
         /// Adds the specified TempRdlcCpTaxSeasonStatistics.
@@ -55,9 +47,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcCpTaxSeasonStatisticsManager service = new ServiceTables.TempRdlcCpTaxSeasonStatisticsManager();
             // The caller should use the returned object from the insert.
-            ModelTables.TempRdlcCpTaxSeasonStatistics response = service.Add(obj);
-
-            return response;
+            return service.Add(obj);
         }
         
         /// Adds the specified TempRdlcCpTaxSeasonStatistics.
@@ -65,9 +55,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcCpTaxSeasonStatisticsManager service = new ServiceTables.TempRdlcCpTaxSeasonStatisticsManager();
             // The list overload returns only an int.
-            int response = service.Add(list);
-
-            return response;
+            return service.Add(list);
         }
 
         /// Updates the specified fields on the specified TempRdlcCpTaxSeasonStatistics.

@@ -15,18 +15,14 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             // A fresh service-layer manager is made on every call.
             ServiceTables.TempRdlcCpTotalOfficeFeePaymentsManager service = new ServiceTables.TempRdlcCpTotalOfficeFeePaymentsManager();
             // Paging values reach the service layer unchanged.
-            System.Collections.Generic.IEnumerable<ModelTables.TempRdlcCpTotalOfficeFeePayments> response = service.GetPage(pageSize, pageNumber);
-
-            return response;
+            return service.GetPage(pageSize, pageNumber);
         }
         /// Gets the size.
         public long GetSize()
         {
             ServiceTables.TempRdlcCpTotalOfficeFeePaymentsManager service = new ServiceTables.TempRdlcCpTotalOfficeFeePaymentsManager();
             // The count comes back as a long.
-            long response = service.GetSize();
-
-            return response;
+            return service.GetSize();
         }
 
         /// Filters the specified TempRdlcCpTotalOfficeFeePayments.
@@ -34,9 +30,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcCpTotalOfficeFeePaymentsManager service = new ServiceTables.TempRdlcCpTotalOfficeFeePaymentsManager();
             // The filter passes straight through with no null check.
-            System.Collections.Generic.IEnumerable<ModelTables.TempRdlcCpTotalOfficeFeePayments> response = service.Search(filter);
-
-            return response;
+            return service.Search(filter);
         }
 
         /// Gets the specified TempRdlcCpTotalOfficeFeePayments for the key.
@@ -45,9 +39,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             ServiceTables.TempRdlcCpTotalOfficeFeePaymentsManager service = new ServiceTables.TempRdlcCpTotalOfficeFeePaymentsManager();
             // The key has three parts in this order: row ID, office ID, service bureau ID. The row
             // ID parameter ends in a lowercase "id" here, unlike the other managers.
-            ModelTables.TempRdlcCpTotalOfficeFeePayments response = service.Get(tempRdlcCpTotalOfficeFeePaymentsid, officeID, serviceBureauiD);
-
-            return response;
+            return service.Get(tempRdlcCpTotalOfficeFeePaymentsid, officeID, serviceBureauiD);
         }
 
         /// Adds the specified TempRdlcCpTotalOfficeFeePayments.
@@ -55,9 +47,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcCpTotalOfficeFeePaymentsManager service = new ServiceTables.TempRdlcCpTotalOfficeFeePaymentsManager();
             // The service layer's returned object reflects the stored row after the insert.
-            ModelTables.TempRdlcCpTotalOfficeFeePayments response = service.Add(obj);
-
-            return response;
+            return service.Add(obj);
         }
         
         /// Adds the specified TempRdlcCpTotalOfficeFeePayments.
@@ -65,9 +55,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcCpTotalOfficeFeePaymentsManager service = new ServiceTables.TempRdlcCpTotalOfficeFeePaymentsManager();
             // The list overload gives back an int from the service layer.
-            int response = service.Add(list);
-
-            return response;
+            return service.Add(list);
         }
 
         /// Updates the specified fields on the specified TempRdlcCpTotalOfficeFeePayments.

@@ -15,18 +15,14 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             // Each call builds its own service-layer manager; nothing is shared.
             ServiceTables.TempRdlcFundedBankAppsByOfficeManager service = new ServiceTables.TempRdlcFundedBankAppsByOfficeManager();
             // Page size and number are not range-checked here.
-            System.Collections.Generic.IEnumerable<ModelTables.TempRdlcFundedBankAppsByOffice> response = service.GetPage(pageSize, pageNumber);
-
-            return response;
+            return service.GetPage(pageSize, pageNumber);
         }
         /// Gets the size.
         public long GetSize()
         {
             ServiceTables.TempRdlcFundedBankAppsByOfficeManager service = new ServiceTables.TempRdlcFundedBankAppsByOfficeManager();
             // The size is returned as a long.
-            long response = service.GetSize();
-
-            return response;
+            return service.GetSize();
         }
 
         /// Filters the specified TempRdlcFundedBankAppsByOffice.
@@ -34,9 +30,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcFundedBankAppsByOfficeManager service = new ServiceTables.TempRdlcFundedBankAppsByOfficeManager();
             // The filter goes through unchanged.
-            System.Collections.Generic.IEnumerable<ModelTables.TempRdlcFundedBankAppsByOffice> response = service.Search(filter);
-
-            return response;
+            return service.Search(filter);
         }
 
         /// Gets the specified TempRdlcFundedBankAppsByOffice for the key.
@@ -44,9 +38,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcFundedBankAppsByOfficeManager service = new ServiceTables.TempRdlcFundedBankAppsByOfficeManager();
             // The key has two parts in this order: row ID, then office ID.
-            ModelTables.TempRdlcFundedBankAppsByOffice response = service.Get(tempRdlcFundedBankAppsByOfficeID, officeID);
-
-            return response;
+            return service.Get(tempRdlcFundedBankAppsByOfficeID, officeID);
         }
 
         /// Adds the specified TempRdlcFundedBankAppsByOffice.
@@ -54,9 +46,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcFundedBankAppsByOfficeManager service = new ServiceTables.TempRdlcFundedBankAppsByOfficeManager();
             // The returned object is the service layer's result of the insert.
-            ModelTables.TempRdlcFundedBankAppsByOffice response = service.Add(obj);
-
-            return response;
+            return service.Add(obj);
         }
         
         /// Adds the specified TempRdlcFundedBankAppsByOffice.
@@ -64,9 +54,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcFundedBankAppsByOfficeManager service = new ServiceTables.TempRdlcFundedBankAppsByOfficeManager();
             // The list overload returns an int from the service layer.
-            int response = service.Add(list);
-
-            return response;
+            return service.Add(list);
         }
 
         /// Updates the specified fields on the specified TempRdlcFundedBankAppsByOffice.

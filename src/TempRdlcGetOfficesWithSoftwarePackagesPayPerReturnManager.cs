@@ -16,18 +16,14 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             // each method is independent of the others.
             ServiceTables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnManager service = new ServiceTables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnManager();
             // Page size and page number are forwarded exactly as given, with no range check.
-            System.Collections.Generic.IEnumerable<ModelTables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturn> response = service.GetPage(pageSize, pageNumber);
-
-            return response;
+            return service.GetPage(pageSize, pageNumber);
         }
         /// Gets the size.
         public long GetSize()
         {
             ServiceTables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnManager service = new ServiceTables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnManager();
             // The count is kept as a long end to end.
-            long response = service.GetSize();
-
-            return response;
+            return service.GetSize();
         }
 
         /// Filters the specified TempRdlcGetOfficesWithSoftwarePackagesPayPerReturn.
@@ -35,9 +31,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnManager service = new ServiceTables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnManager();
             // The filter object is passed on without any check, including for null.
-            System.Collections.Generic.IEnumerable<ModelTables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturn> response = service.Search(filter);
-
-            return response;
+            return service.Search(filter);
         }
 
         /// Gets the specified TempRdlcGetOfficesWithSoftwarePackagesPayPerReturn for the key.
@@ -46,9 +40,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             ServiceTables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnManager service = new ServiceTables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnManager();
             // The key has two parts in this order: row ID, then office ID. Swapping them would
             // still compile, since both are int, but would address a different row.
-            ModelTables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturn response = service.Get(tempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID, officeID);
-
-            return response;
+            return service.Get(tempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID, officeID);
         }
 
         /// Adds the specified TempRdlcGetOfficesWithSoftwarePackagesPayPerReturn.
@@ -56,9 +48,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnManager service = new ServiceTables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnManager();
             // After an insert, use the object the service layer returns rather than the input.
-            ModelTables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturn response = service.Add(obj);
-
-            return response;
+            return service.Add(obj);
         }
         
         /// Adds the specified TempRdlcGetOfficesWithSoftwarePackagesPayPerReturn.
@@ -66,9 +56,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnManager service = new ServiceTables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnManager();
             // The list overload returns only the service layer's int.
-            int response = service.Add(list);
-
-            return response;
+            return service.Add(list);
         }
 
         /// Updates the specified fields on the specified TempRdlcGetOfficesWithSoftwarePackagesPayPerReturn.

@@ -15,18 +15,14 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             // Each call creates a fresh service-layer manager with no shared state.
             ServiceTables.TempRdlcOfficeFundedBankAppsManager service = new ServiceTables.TempRdlcOfficeFundedBankAppsManager();
             // Page values pass through unchanged.
-            System.Collections.Generic.IEnumerable<ModelTables.TempRdlcOfficeFundedBankApps> response = service.GetPage(pageSize, pageNumber);
-
-            return response;
+            return service.GetPage(pageSize, pageNumber);
         }
         /// Gets the size.
         public long GetSize()
         {
             ServiceTables.TempRdlcOfficeFundedBankAppsManager service = new ServiceTables.TempRdlcOfficeFundedBankAppsManager();
             // The count is returned as a long.
-            long response = service.GetSize();
-
-            return response;
+            return service.GetSize();
         }
 
         /// Filters the specified TempRdlcOfficeFundedBankApps.
@@ -34,9 +30,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcOfficeFundedBankAppsManager service = new ServiceTables.TempRdlcOfficeFundedBankAppsManager();
             // The filter is forwarded unchanged.
-            System.Collections.Generic.IEnumerable<ModelTables.TempRdlcOfficeFundedBankApps> response = service.Search(filter);
-
-            return response;
+            return service.Search(filter);
         }
 
         /// Gets the specified TempRdlcOfficeFundedBankApps for the key.
@@ -45,9 +39,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             ServiceTables.TempRdlcOfficeFundedBankAppsManager service = new ServiceTables.TempRdlcOfficeFundedBankAppsManager();
             // The key has two parts in this order: row ID, then office ID. Both are int, so the
             // compiler will not catch a swap.
-            ModelTables.TempRdlcOfficeFundedBankApps response = service.Get(tempRdlcOfficeFundedBankAppsID, officeID);
-
-            return response;
+            return service.Get(tempRdlcOfficeFundedBankAppsID, officeID);
         }
 
         /// Adds the specified TempRdlcOfficeFundedBankApps.
@@ -55,9 +47,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             ServiceTables.TempRdlcOfficeFundedBankAppsManager service = new ServiceTables.TempRdlcOfficeFundedBankAppsManager();
             // The caller should rely on the returned object after the insert.
-            ModelTables.TempRdlcOfficeFundedBankApps response = service.Add(obj);
-
-            return response;
+            return service.Add(obj);
         }
         
         /// Adds the specified TempRdlcOfficeFundedBankApps.
@@ -66,9 +56,7 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
             ServiceTables.TempRdlcOfficeFundedBankAppsManager service = new ServiceTables.TempRdlcOfficeFundedBankAppsManager();
             // This overload takes the unqualified List type, which is the same
             // System.Collections.Generic.List used elsewhere.
-            int response = service.Add(list);
-
-            return response;
+            return service.Add(list);
         }
 
         /// Updates the specified fields on the specified TempRdlcOfficeFundedBankApps.
