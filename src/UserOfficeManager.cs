@@ -2,7 +2,7 @@ using jalneLin.Filing.CommonLayer.Data;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using System.Collections.Generic;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
-using Sp = jalneLin.Filing.ServiceLayer.SQL.Tables;
+using ServiceTables = jalneLin.Filing.ServiceLayer.SQL.Tables;
 
 namespace jalneLin.Filing.BusinessLayer.SQL.Tables
 {
@@ -14,17 +14,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
     {
         public IEnumerable<UserOffice> GetPage(int pageSize, int pageNumber)
         {
-            return new Sp.UserOfficeManager().GetPage(pageSize, pageNumber);
+            return new ServiceTables.UserOfficeManager().GetPage(pageSize, pageNumber);
         }
 
         public long GetSize()
         {
-            return new Sp.UserOfficeManager().GetSize();
+            return new ServiceTables.UserOfficeManager().GetSize();
         }
 
         public IEnumerable<UserOffice> Search(CommonLayer.Data.Filter.SQL.Tables.UserOffice filter)
         {
-            return new Sp.UserOfficeManager().Search(filter);
+            return new ServiceTables.UserOfficeManager().Search(filter);
         }
 
         /// <summary>
@@ -35,17 +35,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         {
             // A new data-access manager is made on each call, so no state is kept between calls in
             // this class.
-            return new Sp.UserOfficeManager().Get(officeID, userID, roleID, updatedSessionID);
+            return new ServiceTables.UserOfficeManager().Get(officeID, userID, roleID, updatedSessionID);
         }
 
         public UserOffice Add(UserOffice obj)
         {
-            return new Sp.UserOfficeManager().Add(obj);
+            return new ServiceTables.UserOfficeManager().Add(obj);
         }
 
         public int Add(List<UserOffice> list)
         {
-            return new Sp.UserOfficeManager().Add(list);
+            return new ServiceTables.UserOfficeManager().Add(list);
         }
 
         /// <summary>
@@ -54,17 +54,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public void UpdateField(int officeID, int userID, int roleID, int updatedSessionID, ChangeRequest change)
         {
-            new Sp.UserOfficeManager().UpdateField(officeID, userID, roleID, updatedSessionID, change);
+            new ServiceTables.UserOfficeManager().UpdateField(officeID, userID, roleID, updatedSessionID, change);
         }
 
         public void Update(int officeID, int userID, int roleID, int updatedSessionID, BatchUpdateModel<UserOffice> update)
         {
-            new Sp.UserOfficeManager().Update(officeID, userID, roleID, updatedSessionID, update);
+            new ServiceTables.UserOfficeManager().Update(officeID, userID, roleID, updatedSessionID, update);
         }
 
         public void Delete(int officeID, int userID, int roleID, int updatedSessionID)
         {
-            new Sp.UserOfficeManager().Delete(officeID, userID, roleID, updatedSessionID);
+            new ServiceTables.UserOfficeManager().Delete(officeID, userID, roleID, updatedSessionID);
         }
     }
 }

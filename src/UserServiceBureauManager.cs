@@ -2,7 +2,7 @@ using jalneLin.Filing.CommonLayer.Data;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using System.Collections.Generic;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
-using Sp = jalneLin.Filing.ServiceLayer.SQL.Tables;
+using ServiceTables = jalneLin.Filing.ServiceLayer.SQL.Tables;
 
 namespace jalneLin.Filing.BusinessLayer.SQL.Tables
 {
@@ -13,17 +13,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
     {
         public IEnumerable<UserServiceBureau> GetPage(int pageSize, int pageNumber)
         {
-            return new Sp.UserServiceBureauManager().GetPage(pageSize, pageNumber);
+            return new ServiceTables.UserServiceBureauManager().GetPage(pageSize, pageNumber);
         }
 
         public long GetSize()
         {
-            return new Sp.UserServiceBureauManager().GetSize();
+            return new ServiceTables.UserServiceBureauManager().GetSize();
         }
 
         public IEnumerable<UserServiceBureau> Search(CommonLayer.Data.Filter.SQL.Tables.UserServiceBureau filter)
         {
-            return new Sp.UserServiceBureauManager().Search(filter);
+            return new ServiceTables.UserServiceBureauManager().Search(filter);
         }
 
         /// <summary>
@@ -32,17 +32,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public UserServiceBureau Get(string loginId, int serviceBureauID)
         {
-            return new Sp.UserServiceBureauManager().Get(loginId, serviceBureauID);
+            return new ServiceTables.UserServiceBureauManager().Get(loginId, serviceBureauID);
         }
 
         public UserServiceBureau Add(UserServiceBureau obj)
         {
-            return new Sp.UserServiceBureauManager().Add(obj);
+            return new ServiceTables.UserServiceBureauManager().Add(obj);
         }
 
         public int Add(List<UserServiceBureau> list)
         {
-            return new Sp.UserServiceBureauManager().Add(list);
+            return new ServiceTables.UserServiceBureauManager().Add(list);
         }
 
         /// <summary>
@@ -51,17 +51,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public void UpdateField(string loginId, int serviceBureauID, ChangeRequest change)
         {
-            new Sp.UserServiceBureauManager().UpdateField(loginId, serviceBureauID, change);
+            new ServiceTables.UserServiceBureauManager().UpdateField(loginId, serviceBureauID, change);
         }
 
         public void Update(string loginId, int serviceBureauID, BatchUpdateModel<UserServiceBureau> update)
         {
-            new Sp.UserServiceBureauManager().Update(loginId, serviceBureauID, update);
+            new ServiceTables.UserServiceBureauManager().Update(loginId, serviceBureauID, update);
         }
 
         public void Delete(string loginId, int serviceBureauID)
         {
-            new Sp.UserServiceBureauManager().Delete(loginId, serviceBureauID);
+            new ServiceTables.UserServiceBureauManager().Delete(loginId, serviceBureauID);
         }
     }
 }

@@ -2,7 +2,7 @@ using jalneLin.Filing.CommonLayer.Data;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using System.Collections.Generic;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
-using Sp = jalneLin.Filing.ServiceLayer.SQL.Tables;
+using ServiceTables = jalneLin.Filing.ServiceLayer.SQL.Tables;
 
 namespace jalneLin.Filing.BusinessLayer.SQL.Tables
 {
@@ -14,17 +14,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
     {
         public IEnumerable<VendorCodes> GetPage(int pageSize, int pageNumber)
         {
-            return new Sp.VendorCodesManager().GetPage(pageSize, pageNumber);
+            return new ServiceTables.VendorCodesManager().GetPage(pageSize, pageNumber);
         }
 
         public long GetSize()
         {
-            return new Sp.VendorCodesManager().GetSize();
+            return new ServiceTables.VendorCodesManager().GetSize();
         }
 
         public IEnumerable<VendorCodes> Search(CommonLayer.Data.Filter.SQL.Tables.VendorCodes filter)
         {
-            return new Sp.VendorCodesManager().Search(filter);
+            return new ServiceTables.VendorCodesManager().Search(filter);
         }
 
         /// <summary>
@@ -32,12 +32,12 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public VendorCodes Get(int vendorCodesID)
         {
-            return new Sp.VendorCodesManager().Get(vendorCodesID);
+            return new ServiceTables.VendorCodesManager().Get(vendorCodesID);
         }
 
         public VendorCodes Add(VendorCodes obj)
         {
-            return new Sp.VendorCodesManager().Add(obj);
+            return new ServiceTables.VendorCodesManager().Add(obj);
         }
 
         /// <summary>
@@ -46,22 +46,22 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public int Add(List<VendorCodes> list)
         {
-            return new Sp.VendorCodesManager().Add(list);
+            return new ServiceTables.VendorCodesManager().Add(list);
         }
 
         public void UpdateField(int vendorCodesID, ChangeRequest change)
         {
-            new Sp.VendorCodesManager().UpdateField(vendorCodesID, change);
+            new ServiceTables.VendorCodesManager().UpdateField(vendorCodesID, change);
         }
 
         public void Update(int vendorCodesID, BatchUpdateModel<VendorCodes> update)
         {
-            new Sp.VendorCodesManager().Update(vendorCodesID, update);
+            new ServiceTables.VendorCodesManager().Update(vendorCodesID, update);
         }
 
         public void Delete(int vendorCodesID)
         {
-            new Sp.VendorCodesManager().Delete(vendorCodesID);
+            new ServiceTables.VendorCodesManager().Delete(vendorCodesID);
         }
     }
 }

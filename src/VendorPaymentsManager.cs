@@ -2,7 +2,7 @@ using jalneLin.Filing.CommonLayer.Data;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using System.Collections.Generic;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
-using Sp = jalneLin.Filing.ServiceLayer.SQL.Tables;
+using ServiceTables = jalneLin.Filing.ServiceLayer.SQL.Tables;
 
 namespace jalneLin.Filing.BusinessLayer.SQL.Tables
 {
@@ -14,17 +14,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
     {
         public IEnumerable<VendorPayments> GetPage(int pageSize, int pageNumber)
         {
-            return new Sp.VendorPaymentsManager().GetPage(pageSize, pageNumber);
+            return new ServiceTables.VendorPaymentsManager().GetPage(pageSize, pageNumber);
         }
 
         public long GetSize()
         {
-            return new Sp.VendorPaymentsManager().GetSize();
+            return new ServiceTables.VendorPaymentsManager().GetSize();
         }
 
         public IEnumerable<VendorPayments> Search(CommonLayer.Data.Filter.SQL.Tables.VendorPayments filter)
         {
-            return new Sp.VendorPaymentsManager().Search(filter);
+            return new ServiceTables.VendorPaymentsManager().Search(filter);
         }
 
         /// <summary>
@@ -32,17 +32,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public VendorPayments Get(int vendorPaymentsID)
         {
-            return new Sp.VendorPaymentsManager().Get(vendorPaymentsID);
+            return new ServiceTables.VendorPaymentsManager().Get(vendorPaymentsID);
         }
 
         public VendorPayments Add(VendorPayments obj)
         {
-            return new Sp.VendorPaymentsManager().Add(obj);
+            return new ServiceTables.VendorPaymentsManager().Add(obj);
         }
 
         public int Add(List<VendorPayments> list)
         {
-            return new Sp.VendorPaymentsManager().Add(list);
+            return new ServiceTables.VendorPaymentsManager().Add(list);
         }
 
         /// <summary>
@@ -51,17 +51,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public void UpdateField(int vendorPaymentsID, ChangeRequest change)
         {
-            new Sp.VendorPaymentsManager().UpdateField(vendorPaymentsID, change);
+            new ServiceTables.VendorPaymentsManager().UpdateField(vendorPaymentsID, change);
         }
 
         public void Update(int vendorPaymentsID, BatchUpdateModel<VendorPayments> update)
         {
-            new Sp.VendorPaymentsManager().Update(vendorPaymentsID, update);
+            new ServiceTables.VendorPaymentsManager().Update(vendorPaymentsID, update);
         }
 
         public void Delete(int vendorPaymentsID)
         {
-            new Sp.VendorPaymentsManager().Delete(vendorPaymentsID);
+            new ServiceTables.VendorPaymentsManager().Delete(vendorPaymentsID);
         }
     }
 }

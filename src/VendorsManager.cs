@@ -2,7 +2,7 @@ using jalneLin.Filing.CommonLayer.Data;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using System.Collections.Generic;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
-using Sp = jalneLin.Filing.ServiceLayer.SQL.Tables;
+using ServiceTables = jalneLin.Filing.ServiceLayer.SQL.Tables;
 
 namespace jalneLin.Filing.BusinessLayer.SQL.Tables
 {
@@ -14,17 +14,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
     {
         public IEnumerable<Vendors> GetPage(int pageSize, int pageNumber)
         {
-            return new Sp.VendorsManager().GetPage(pageSize, pageNumber);
+            return new ServiceTables.VendorsManager().GetPage(pageSize, pageNumber);
         }
 
         public long GetSize()
         {
-            return new Sp.VendorsManager().GetSize();
+            return new ServiceTables.VendorsManager().GetSize();
         }
 
         public IEnumerable<Vendors> Search(CommonLayer.Data.Filter.SQL.Tables.Vendors filter)
         {
-            return new Sp.VendorsManager().Search(filter);
+            return new ServiceTables.VendorsManager().Search(filter);
         }
 
         /// <summary>
@@ -32,32 +32,32 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public Vendors Get(int vendorsID)
         {
-            return new Sp.VendorsManager().Get(vendorsID);
+            return new ServiceTables.VendorsManager().Get(vendorsID);
         }
 
         public Vendors Add(Vendors obj)
         {
-            return new Sp.VendorsManager().Add(obj);
+            return new ServiceTables.VendorsManager().Add(obj);
         }
 
         public int Add(List<Vendors> list)
         {
-            return new Sp.VendorsManager().Add(list);
+            return new ServiceTables.VendorsManager().Add(list);
         }
 
         public void UpdateField(int vendorsID, ChangeRequest change)
         {
-            new Sp.VendorsManager().UpdateField(vendorsID, change);
+            new ServiceTables.VendorsManager().UpdateField(vendorsID, change);
         }
 
         public void Update(int vendorsID, BatchUpdateModel<Vendors> update)
         {
-            new Sp.VendorsManager().Update(vendorsID, update);
+            new ServiceTables.VendorsManager().Update(vendorsID, update);
         }
 
         public void Delete(int vendorsID)
         {
-            new Sp.VendorsManager().Delete(vendorsID);
+            new ServiceTables.VendorsManager().Delete(vendorsID);
         }
     }
 }

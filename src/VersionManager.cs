@@ -2,7 +2,7 @@ using jalneLin.Filing.CommonLayer.Data;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using System.Collections.Generic;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
-using Sp = jalneLin.Filing.ServiceLayer.SQL.Tables;
+using ServiceTables = jalneLin.Filing.ServiceLayer.SQL.Tables;
 using Version = jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables.Version;
 
 namespace jalneLin.Filing.BusinessLayer.SQL.Tables
@@ -15,17 +15,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
     {
         public IEnumerable<Version> GetPage(int pageSize, int pageNumber)
         {
-            return new Sp.VersionManager().GetPage(pageSize, pageNumber);
+            return new ServiceTables.VersionManager().GetPage(pageSize, pageNumber);
         }
 
         public long GetSize()
         {
-            return new Sp.VersionManager().GetSize();
+            return new ServiceTables.VersionManager().GetSize();
         }
 
         public IEnumerable<Version> Search(CommonLayer.Data.Filter.SQL.Tables.Version filter)
         {
-            return new Sp.VersionManager().Search(filter);
+            return new ServiceTables.VersionManager().Search(filter);
         }
 
         /// <summary>
@@ -33,32 +33,32 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public Version Get(int versionID)
         {
-            return new Sp.VersionManager().Get(versionID);
+            return new ServiceTables.VersionManager().Get(versionID);
         }
 
         public Version Add(Version obj)
         {
-            return new Sp.VersionManager().Add(obj);
+            return new ServiceTables.VersionManager().Add(obj);
         }
 
         public int Add(List<Version> list)
         {
-            return new Sp.VersionManager().Add(list);
+            return new ServiceTables.VersionManager().Add(list);
         }
 
         public void UpdateField(int versionID, ChangeRequest change)
         {
-            new Sp.VersionManager().UpdateField(versionID, change);
+            new ServiceTables.VersionManager().UpdateField(versionID, change);
         }
 
         public void Update(int versionID, BatchUpdateModel<Version> update)
         {
-            new Sp.VersionManager().Update(versionID, update);
+            new ServiceTables.VersionManager().Update(versionID, update);
         }
 
         public void Delete(int versionID)
         {
-            new Sp.VersionManager().Delete(versionID);
+            new ServiceTables.VersionManager().Delete(versionID);
         }
     }
 }

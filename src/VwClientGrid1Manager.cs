@@ -2,7 +2,7 @@ using jalneLin.Filing.CommonLayer.Data;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using System.Collections.Generic;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
-using Sp = jalneLin.Filing.ServiceLayer.SQL.Tables;
+using ServiceTables = jalneLin.Filing.ServiceLayer.SQL.Tables;
 
 namespace jalneLin.Filing.BusinessLayer.SQL.Tables
 {
@@ -14,17 +14,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
     {
         public IEnumerable<VwClientGrid1> GetPage(int pageSize, int pageNumber)
         {
-            return new Sp.VwClientGrid1Manager().GetPage(pageSize, pageNumber);
+            return new ServiceTables.VwClientGrid1Manager().GetPage(pageSize, pageNumber);
         }
 
         public long GetSize()
         {
-            return new Sp.VwClientGrid1Manager().GetSize();
+            return new ServiceTables.VwClientGrid1Manager().GetSize();
         }
 
         public IEnumerable<VwClientGrid1> Search(CommonLayer.Data.Filter.SQL.Tables.VwClientGrid1 filter)
         {
-            return new Sp.VwClientGrid1Manager().Search(filter);
+            return new ServiceTables.VwClientGrid1Manager().Search(filter);
         }
 
         /// <summary>
@@ -32,17 +32,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public VwClientGrid1 Get(int returnID, string officeID, string returnTypeID, string invoiceID)
         {
-            return new Sp.VwClientGrid1Manager().Get(returnID, officeID, returnTypeID, invoiceID);
+            return new ServiceTables.VwClientGrid1Manager().Get(returnID, officeID, returnTypeID, invoiceID);
         }
 
         public VwClientGrid1 Add(VwClientGrid1 obj)
         {
-            return new Sp.VwClientGrid1Manager().Add(obj);
+            return new ServiceTables.VwClientGrid1Manager().Add(obj);
         }
 
         public int Add(List<VwClientGrid1> list)
         {
-            return new Sp.VwClientGrid1Manager().Add(list);
+            return new ServiceTables.VwClientGrid1Manager().Add(list);
         }
 
         /// <summary>
@@ -50,17 +50,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public void UpdateField(int returnID, string officeID, string returnTypeID, string invoiceID, ChangeRequest change)
         {
-            new Sp.VwClientGrid1Manager().UpdateField(returnID, officeID, returnTypeID, invoiceID, change);
+            new ServiceTables.VwClientGrid1Manager().UpdateField(returnID, officeID, returnTypeID, invoiceID, change);
         }
 
         public void Update(int returnID, string officeID, string returnTypeID, string invoiceID, BatchUpdateModel<VwClientGrid1> update)
         {
-            new Sp.VwClientGrid1Manager().Update(returnID, officeID, returnTypeID, invoiceID, update);
+            new ServiceTables.VwClientGrid1Manager().Update(returnID, officeID, returnTypeID, invoiceID, update);
         }
 
         public void Delete(int returnID, string officeID, string returnTypeID, string invoiceID)
         {
-            new Sp.VwClientGrid1Manager().Delete(returnID, officeID, returnTypeID, invoiceID);
+            new ServiceTables.VwClientGrid1Manager().Delete(returnID, officeID, returnTypeID, invoiceID);
         }
     }
 }

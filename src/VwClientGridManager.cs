@@ -2,7 +2,7 @@ using jalneLin.Filing.CommonLayer.Data;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using System.Collections.Generic;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
-using Sp = jalneLin.Filing.ServiceLayer.SQL.Tables;
+using ServiceTables = jalneLin.Filing.ServiceLayer.SQL.Tables;
 
 namespace jalneLin.Filing.BusinessLayer.SQL.Tables
 {
@@ -13,17 +13,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
     {
         public IEnumerable<VwClientGrid> GetPage(int pageSize, int pageNumber)
         {
-            return new Sp.VwClientGridManager().GetPage(pageSize, pageNumber);
+            return new ServiceTables.VwClientGridManager().GetPage(pageSize, pageNumber);
         }
 
         public long GetSize()
         {
-            return new Sp.VwClientGridManager().GetSize();
+            return new ServiceTables.VwClientGridManager().GetSize();
         }
 
         public IEnumerable<VwClientGrid> Search(CommonLayer.Data.Filter.SQL.Tables.VwClientGrid filter)
         {
-            return new Sp.VwClientGridManager().Search(filter);
+            return new ServiceTables.VwClientGridManager().Search(filter);
         }
 
         /// <summary>
@@ -32,17 +32,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public VwClientGrid Get(int returnID, string officeID, string returnTypeID, string invoiceID)
         {
-            return new Sp.VwClientGridManager().Get(returnID, officeID, returnTypeID, invoiceID);
+            return new ServiceTables.VwClientGridManager().Get(returnID, officeID, returnTypeID, invoiceID);
         }
 
         public VwClientGrid Add(VwClientGrid obj)
         {
-            return new Sp.VwClientGridManager().Add(obj);
+            return new ServiceTables.VwClientGridManager().Add(obj);
         }
 
         public int Add(List<VwClientGrid> list)
         {
-            return new Sp.VwClientGridManager().Add(list);
+            return new ServiceTables.VwClientGridManager().Add(list);
         }
 
         /// <summary>
@@ -51,17 +51,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public void UpdateField(int returnID, string officeID, string returnTypeID, string invoiceID, ChangeRequest change)
         {
-            new Sp.VwClientGridManager().UpdateField(returnID, officeID, returnTypeID, invoiceID, change);
+            new ServiceTables.VwClientGridManager().UpdateField(returnID, officeID, returnTypeID, invoiceID, change);
         }
 
         public void Update(int returnID, string officeID, string returnTypeID, string invoiceID, BatchUpdateModel<VwClientGrid> update)
         {
-            new Sp.VwClientGridManager().Update(returnID, officeID, returnTypeID, invoiceID, update);
+            new ServiceTables.VwClientGridManager().Update(returnID, officeID, returnTypeID, invoiceID, update);
         }
 
         public void Delete(int returnID, string officeID, string returnTypeID, string invoiceID)
         {
-            new Sp.VwClientGridManager().Delete(returnID, officeID, returnTypeID, invoiceID);
+            new ServiceTables.VwClientGridManager().Delete(returnID, officeID, returnTypeID, invoiceID);
         }
     }
 }

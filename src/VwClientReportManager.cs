@@ -2,7 +2,7 @@ using jalneLin.Filing.CommonLayer.Data;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using System.Collections.Generic;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
-using Sp = jalneLin.Filing.ServiceLayer.SQL.Tables;
+using ServiceTables = jalneLin.Filing.ServiceLayer.SQL.Tables;
 
 namespace jalneLin.Filing.BusinessLayer.SQL.Tables
 {
@@ -13,17 +13,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
     {
         public IEnumerable<VwClientReport> GetPage(int pageSize, int pageNumber)
         {
-            return new Sp.VwClientReportManager().GetPage(pageSize, pageNumber);
+            return new ServiceTables.VwClientReportManager().GetPage(pageSize, pageNumber);
         }
 
         public long GetSize()
         {
-            return new Sp.VwClientReportManager().GetSize();
+            return new ServiceTables.VwClientReportManager().GetSize();
         }
 
         public IEnumerable<VwClientReport> Search(CommonLayer.Data.Filter.SQL.Tables.VwClientReport filter)
         {
-            return new Sp.VwClientReportManager().Search(filter);
+            return new ServiceTables.VwClientReportManager().Search(filter);
         }
 
         /// <summary>
@@ -31,17 +31,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public VwClientReport Get(int returnID, string officeID, string returnTypeID, string invoiceID)
         {
-            return new Sp.VwClientReportManager().Get(returnID, officeID, returnTypeID, invoiceID);
+            return new ServiceTables.VwClientReportManager().Get(returnID, officeID, returnTypeID, invoiceID);
         }
 
         public VwClientReport Add(VwClientReport obj)
         {
-            return new Sp.VwClientReportManager().Add(obj);
+            return new ServiceTables.VwClientReportManager().Add(obj);
         }
 
         public int Add(List<VwClientReport> list)
         {
-            return new Sp.VwClientReportManager().Add(list);
+            return new ServiceTables.VwClientReportManager().Add(list);
         }
 
         /// <summary>
@@ -49,17 +49,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public void UpdateField(int returnID, string officeID, string returnTypeID, string invoiceID, ChangeRequest change)
         {
-            new Sp.VwClientReportManager().UpdateField(returnID, officeID, returnTypeID, invoiceID, change);
+            new ServiceTables.VwClientReportManager().UpdateField(returnID, officeID, returnTypeID, invoiceID, change);
         }
 
         public void Update(int returnID, string officeID, string returnTypeID, string invoiceID, BatchUpdateModel<VwClientReport> update)
         {
-            new Sp.VwClientReportManager().Update(returnID, officeID, returnTypeID, invoiceID, update);
+            new ServiceTables.VwClientReportManager().Update(returnID, officeID, returnTypeID, invoiceID, update);
         }
 
         public void Delete(int returnID, string officeID, string returnTypeID, string invoiceID)
         {
-            new Sp.VwClientReportManager().Delete(returnID, officeID, returnTypeID, invoiceID);
+            new ServiceTables.VwClientReportManager().Delete(returnID, officeID, returnTypeID, invoiceID);
         }
     }
 }

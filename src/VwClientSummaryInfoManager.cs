@@ -2,7 +2,7 @@ using jalneLin.Filing.CommonLayer.Data;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using System.Collections.Generic;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
-using Sp = jalneLin.Filing.ServiceLayer.SQL.Tables;
+using ServiceTables = jalneLin.Filing.ServiceLayer.SQL.Tables;
 
 namespace jalneLin.Filing.BusinessLayer.SQL.Tables
 {
@@ -13,17 +13,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
     {
         public IEnumerable<VwClientSummaryInfo> GetPage(int pageSize, int pageNumber)
         {
-            return new Sp.VwClientSummaryInfoManager().GetPage(pageSize, pageNumber);
+            return new ServiceTables.VwClientSummaryInfoManager().GetPage(pageSize, pageNumber);
         }
 
         public long GetSize()
         {
-            return new Sp.VwClientSummaryInfoManager().GetSize();
+            return new ServiceTables.VwClientSummaryInfoManager().GetSize();
         }
 
         public IEnumerable<VwClientSummaryInfo> Search(CommonLayer.Data.Filter.SQL.Tables.VwClientSummaryInfo filter)
         {
-            return new Sp.VwClientSummaryInfoManager().Search(filter);
+            return new ServiceTables.VwClientSummaryInfoManager().Search(filter);
         }
 
         /// <summary>
@@ -31,12 +31,12 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public VwClientSummaryInfo Get(int returnID)
         {
-            return new Sp.VwClientSummaryInfoManager().Get(returnID);
+            return new ServiceTables.VwClientSummaryInfoManager().Get(returnID);
         }
 
         public VwClientSummaryInfo Add(VwClientSummaryInfo obj)
         {
-            return new Sp.VwClientSummaryInfoManager().Add(obj);
+            return new ServiceTables.VwClientSummaryInfoManager().Add(obj);
         }
 
         /// <summary>
@@ -44,22 +44,22 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public int Add(List<VwClientSummaryInfo> list)
         {
-            return new Sp.VwClientSummaryInfoManager().Add(list);
+            return new ServiceTables.VwClientSummaryInfoManager().Add(list);
         }
 
         public void UpdateField(int returnID, ChangeRequest change)
         {
-            new Sp.VwClientSummaryInfoManager().UpdateField(returnID, change);
+            new ServiceTables.VwClientSummaryInfoManager().UpdateField(returnID, change);
         }
 
         public void Update(int returnID, BatchUpdateModel<VwClientSummaryInfo> update)
         {
-            new Sp.VwClientSummaryInfoManager().Update(returnID, update);
+            new ServiceTables.VwClientSummaryInfoManager().Update(returnID, update);
         }
 
         public void Delete(int returnID)
         {
-            new Sp.VwClientSummaryInfoManager().Delete(returnID);
+            new ServiceTables.VwClientSummaryInfoManager().Delete(returnID);
         }
     }
 }

@@ -2,7 +2,7 @@ using jalneLin.Filing.CommonLayer.Data;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using System.Collections.Generic;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
-using Sp = jalneLin.Filing.ServiceLayer.SQL.Tables;
+using ServiceTables = jalneLin.Filing.ServiceLayer.SQL.Tables;
 
 namespace jalneLin.Filing.BusinessLayer.SQL.Tables
 {
@@ -14,17 +14,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
     {
         public IEnumerable<VwClientfs> GetPage(int pageSize, int pageNumber)
         {
-            return new Sp.VwClientfsManager().GetPage(pageSize, pageNumber);
+            return new ServiceTables.VwClientfsManager().GetPage(pageSize, pageNumber);
         }
 
         public long GetSize()
         {
-            return new Sp.VwClientfsManager().GetSize();
+            return new ServiceTables.VwClientfsManager().GetSize();
         }
 
         public IEnumerable<VwClientfs> Search(CommonLayer.Data.Filter.SQL.Tables.VwClientfs filter)
         {
-            return new Sp.VwClientfsManager().Search(filter);
+            return new ServiceTables.VwClientfsManager().Search(filter);
         }
 
         /// <summary>
@@ -33,17 +33,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public VwClientfs Get(int returnID, int officeID, int returnTypeID, string invoiceID)
         {
-            return new Sp.VwClientfsManager().Get(returnID, officeID, returnTypeID, invoiceID);
+            return new ServiceTables.VwClientfsManager().Get(returnID, officeID, returnTypeID, invoiceID);
         }
 
         public VwClientfs Add(VwClientfs obj)
         {
-            return new Sp.VwClientfsManager().Add(obj);
+            return new ServiceTables.VwClientfsManager().Add(obj);
         }
 
         public int Add(List<VwClientfs> list)
         {
-            return new Sp.VwClientfsManager().Add(list);
+            return new ServiceTables.VwClientfsManager().Add(list);
         }
 
         /// <summary>
@@ -52,17 +52,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public void UpdateField(int returnID, int officeID, int returnTypeID, string invoiceID, ChangeRequest change)
         {
-            new Sp.VwClientfsManager().UpdateField(returnID, officeID, returnTypeID, invoiceID, change);
+            new ServiceTables.VwClientfsManager().UpdateField(returnID, officeID, returnTypeID, invoiceID, change);
         }
 
         public void Update(int returnID, int officeID, int returnTypeID, string invoiceID, BatchUpdateModel<VwClientfs> update)
         {
-            new Sp.VwClientfsManager().Update(returnID, officeID, returnTypeID, invoiceID, update);
+            new ServiceTables.VwClientfsManager().Update(returnID, officeID, returnTypeID, invoiceID, update);
         }
 
         public void Delete(int returnID, int officeID, int returnTypeID, string invoiceID)
         {
-            new Sp.VwClientfsManager().Delete(returnID, officeID, returnTypeID, invoiceID);
+            new ServiceTables.VwClientfsManager().Delete(returnID, officeID, returnTypeID, invoiceID);
         }
     }
 }

@@ -2,7 +2,7 @@ using jalneLin.Filing.CommonLayer.Data;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using System.Collections.Generic;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
-using Sp = jalneLin.Filing.ServiceLayer.SQL.Tables;
+using ServiceTables = jalneLin.Filing.ServiceLayer.SQL.Tables;
 
 namespace jalneLin.Filing.BusinessLayer.SQL.Tables
 {
@@ -13,17 +13,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
     {
         public IEnumerable<VwFC> GetPage(int pageSize, int pageNumber)
         {
-            return new Sp.VwFCManager().GetPage(pageSize, pageNumber);
+            return new ServiceTables.VwFCManager().GetPage(pageSize, pageNumber);
         }
 
         public long GetSize()
         {
-            return new Sp.VwFCManager().GetSize();
+            return new ServiceTables.VwFCManager().GetSize();
         }
 
         public IEnumerable<VwFC> Search(CommonLayer.Data.Filter.SQL.Tables.VwFC filter)
         {
-            return new Sp.VwFCManager().Search(filter);
+            return new ServiceTables.VwFCManager().Search(filter);
         }
 
         /// <summary>
@@ -32,17 +32,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public VwFC Get(int returnID, int returnTypeID, int officeID)
         {
-            return new Sp.VwFCManager().Get(returnID, returnTypeID, officeID);
+            return new ServiceTables.VwFCManager().Get(returnID, returnTypeID, officeID);
         }
 
         public VwFC Add(VwFC obj)
         {
-            return new Sp.VwFCManager().Add(obj);
+            return new ServiceTables.VwFCManager().Add(obj);
         }
 
         public int Add(List<VwFC> list)
         {
-            return new Sp.VwFCManager().Add(list);
+            return new ServiceTables.VwFCManager().Add(list);
         }
 
         /// <summary>
@@ -51,17 +51,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public void UpdateField(int returnID, int returnTypeID, int officeID, ChangeRequest change)
         {
-            new Sp.VwFCManager().UpdateField(returnID, returnTypeID, officeID, change);
+            new ServiceTables.VwFCManager().UpdateField(returnID, returnTypeID, officeID, change);
         }
 
         public void Update(int returnID, int returnTypeID, int officeID, BatchUpdateModel<VwFC> update)
         {
-            new Sp.VwFCManager().Update(returnID, returnTypeID, officeID, update);
+            new ServiceTables.VwFCManager().Update(returnID, returnTypeID, officeID, update);
         }
 
         public void Delete(int returnID, int returnTypeID, int officeID)
         {
-            new Sp.VwFCManager().Delete(returnID, returnTypeID, officeID);
+            new ServiceTables.VwFCManager().Delete(returnID, returnTypeID, officeID);
         }
     }
 }

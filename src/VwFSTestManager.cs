@@ -2,7 +2,7 @@ using jalneLin.Filing.CommonLayer.Data;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using System.Collections.Generic;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
-using Sp = jalneLin.Filing.ServiceLayer.SQL.Tables;
+using ServiceTables = jalneLin.Filing.ServiceLayer.SQL.Tables;
 
 namespace jalneLin.Filing.BusinessLayer.SQL.Tables
 {
@@ -13,17 +13,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
     {
         public IEnumerable<VwFSTest> GetPage(int pageSize, int pageNumber)
         {
-            return new Sp.VwFSTestManager().GetPage(pageSize, pageNumber);
+            return new ServiceTables.VwFSTestManager().GetPage(pageSize, pageNumber);
         }
 
         public long GetSize()
         {
-            return new Sp.VwFSTestManager().GetSize();
+            return new ServiceTables.VwFSTestManager().GetSize();
         }
 
         public IEnumerable<VwFSTest> Search(CommonLayer.Data.Filter.SQL.Tables.VwFSTest filter)
         {
-            return new Sp.VwFSTestManager().Search(filter);
+            return new ServiceTables.VwFSTestManager().Search(filter);
         }
 
         /// <summary>
@@ -31,17 +31,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public VwFSTest Get(int returnID, string officeID, string returnTypeID)
         {
-            return new Sp.VwFSTestManager().Get(returnID, officeID, returnTypeID);
+            return new ServiceTables.VwFSTestManager().Get(returnID, officeID, returnTypeID);
         }
 
         public VwFSTest Add(VwFSTest obj)
         {
-            return new Sp.VwFSTestManager().Add(obj);
+            return new ServiceTables.VwFSTestManager().Add(obj);
         }
 
         public int Add(List<VwFSTest> list)
         {
-            return new Sp.VwFSTestManager().Add(list);
+            return new ServiceTables.VwFSTestManager().Add(list);
         }
 
         /// <summary>
@@ -49,17 +49,17 @@ namespace jalneLin.Filing.BusinessLayer.SQL.Tables
         /// </summary>
         public void UpdateField(int returnID, string officeID, string returnTypeID, ChangeRequest change)
         {
-            new Sp.VwFSTestManager().UpdateField(returnID, officeID, returnTypeID, change);
+            new ServiceTables.VwFSTestManager().UpdateField(returnID, officeID, returnTypeID, change);
         }
 
         public void Update(int returnID, string officeID, string returnTypeID, BatchUpdateModel<VwFSTest> update)
         {
-            new Sp.VwFSTestManager().Update(returnID, officeID, returnTypeID, update);
+            new ServiceTables.VwFSTestManager().Update(returnID, officeID, returnTypeID, update);
         }
 
         public void Delete(int returnID, string officeID, string returnTypeID)
         {
-            new Sp.VwFSTestManager().Delete(returnID, officeID, returnTypeID);
+            new ServiceTables.VwFSTestManager().Delete(returnID, officeID, returnTypeID);
         }
     }
 }
